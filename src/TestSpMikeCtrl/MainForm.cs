@@ -349,6 +349,25 @@ namespace TestSpMikeCtrl
             _chkAnonymousUsageTracking.Tag = _btnAnonymousUsageTrackingSet;
         }
 
+        /// <summary>
+        /// Joins the control's device events to the handlers below, which write them to the log.
+        /// </summary>
+        private void SetSpMikeCtrlEventHandlers()
+        {
+            _SpMikeCtrl.SPMEventDeviceConnected += new _DSpeechMikeControlEvents_SPMEventDeviceConnectedEventHandler(onDeviceConnected);
+            _SpMikeCtrl.SPMEventDeviceDisconnected += new _DSpeechMikeControlEvents_SPMEventDeviceDisconnectedEventHandler(onDeviceDisconnected);
+            _SpMikeCtrl.SPMEventButton += new _DSpeechMikeControlEvents_SPMEventButtonEventHandler(onDeviceButton);
+            _SpMikeCtrl.SPMEventBarcode += new _DSpeechMikeControlEvents_SPMEventBarcodeEventHandler(onBarcodeScanned);
+            _SpMikeCtrl.SPMEventDockStatusChanged += new _DSpeechMikeControlEvents_SPMEventDockStatusChangedEventHandler(onDockStatusChanged);
+            _SpMikeCtrl.SPMEventUSBGap += new _DSpeechMikeControlEvents_SPMEventUSBGapEventHandler(onUSBGap);
+            _SpMikeCtrl.SPMEventBatteryStatusChanged += new _DSpeechMikeControlEvents_SPMEventBatteryStatusChangedEventHandler(onBatteryStatusChanged);
+            _SpMikeCtrl.SPMEventFirmwareUpgradeProgress += new _DSpeechMikeControlEvents_SPMEventFirmwareUpgradeProgressEventHandler(onFirmwareUpgradeProgress);
+            _SpMikeCtrl.SPMEventFirmwareTransferError += new _DSpeechMikeControlEvents_SPMEventFirmwareTransferErrorEventHandler(onFirmwareTransferError);
+            _SpMikeCtrl.SPMEventWirelessStatusChanged += new _DSpeechMikeControlEvents_SPMEventWirelessStatusChangedEventHandler(onWirelessStatusChanged);
+            _SpMikeCtrl.SPMEventMotionControl += new _DSpeechMikeControlEvents_SPMEventMotionControlEventHandler(onMotionControl);
+            _SpMikeCtrl.SPMEventRemoteControlStatusChanged += new _DSpeechMikeControlEvents_SPMEventRemoteControlStatusChangedEventHandler(onRemoteControlStatusChanged);
+        }
+
         private void FillComboBoxItems()
         {
             FillComboBoxFromEnum(_cmbCurrDevID, typeof(spmDeviceID));
