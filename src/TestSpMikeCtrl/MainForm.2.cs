@@ -652,11 +652,10 @@ namespace TestSpMikeCtrl
                     this._CurrentInstanceId = System.Convert.ToInt32(this._cmbCurrDevID.Text);
                     return;
                 }
-                // The selected index is also used as a position in the spmDeviceID enum. When the
-                // value at that position is not among the listed items, the entry is treated as
-                // typed text and parsed as a number. Non-numeric text throws a FormatException,
-                // which the catch below shows in a message box.
-                if (!this._cmbCurrDevID.Items.Contains(System.Enum.GetValues(typeof(PIA.SpMikeCtrl.spmDeviceID)).GetValue(this._cmbCurrDevID.SelectedIndex)))
+                // A selected item that is not among the listed items is treated as typed text and
+                // parsed as a number. Non-numeric text throws a FormatException, which the catch
+                // below shows in a message box.
+                if (!this._cmbCurrDevID.Items.Contains(this._cmbCurrDevID.SelectedItem))
                 {
                     this._CurrentInstanceId = System.Convert.ToInt32(this._cmbCurrDevID.Text);
                 }
