@@ -1592,7 +1592,7 @@ namespace TestSpMikeCtrl {
             this._cbDisableMouseCursorMovement.Text = "DisableMouseCursorMovement";
             this._cbDisableMouseCursorMovement.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this._cbDisableMouseCursorMovement.UseVisualStyleBackColor = true;
-            this._cbDisableMouseCursorMovement.CheckedChanged += new System.EventHandler(this.DeviceConfigurationCheckBox_CheckStateChanged);
+            this._cbDisableMouseCursorMovement.CheckStateChanged += new System.EventHandler(this.DeviceConfigurationCheckBox_CheckStateChanged);
             // 
             // _btnSetDisableMouseCursorMovement
             // 
