@@ -91,9 +91,9 @@ namespace PIA.SpMikeCtrl
 
         public void SetLED(int lDeviceID, int index, spmLEDColor color, spmLEDState state)
         {
-            CheckRange(index, LEDCount);
             foreach (Device device in Find(lDeviceID))
             {
+                CheckRange(index, LEDCount);
                 device.LEDs[index] = new KeyValuePair<spmLEDColor, spmLEDState>(color, state);
             }
         }
