@@ -275,12 +275,13 @@ namespace TestSpMikeCtrl
             catch
             {
                 // Creating the COM object fails when the control is not registered. The form then
-                // closes, and _SpMikeCtrl stays null.
+                // closes, which disposes it, and the rest of the setup is skipped.
                 MessageBox.Show("Could not instantiate SpeechMikeControlClass.");
                 Close();
+                return;
             }
-            // Instance is set even when creating the control failed, because Close only queues
-            // closing and the thread exception handler depends on Instance.
+            // Instance is set once the control exists, because the thread exception handler
+            // depends on Instance.
             Instance = this;
             SetDeviceConfigUITags();
             SetBarcodeDataGridProperties();

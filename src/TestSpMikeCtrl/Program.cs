@@ -19,8 +19,14 @@ namespace TestSpMikeCtrl
 			// Subscribe before Run so exceptions on the UI thread reach MainForm's handler.
 			Application.ThreadException += MainForm.OnThreadException;
 
-			// Blocks until the main form closes. The process ends when this returns.
-			Application.Run(new MainForm());
+			// The form closes itself in its constructor when the control cannot be created, and
+			// is then disposed, so it is run only when it is still open.
+			MainForm mainForm = new MainForm();
+			if (!mainForm.IsDisposed)
+			{
+				// Blocks until the main form closes. The process ends when this returns.
+				Application.Run(mainForm);
+			}
 		}
 	}
 }
