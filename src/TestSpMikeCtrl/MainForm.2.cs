@@ -485,11 +485,11 @@ namespace TestSpMikeCtrl
                     array[1, i] = System.Convert.ToInt32(this._dgBarcodePrefix.Rows[0].Cells[(i * 2) + 1].Value);
                 }
                 // The settings are only assigned after all 20 cells convert. If one cell is
-                // non-numeric, the FormatException skips this line and the stored prefix stays
-                // unchanged.
+                // non-numeric or too large for an int, the exception skips this line and the
+                // stored prefix stays unchanged.
                 this._CurrentBarcodeKeyboardSettings.BarcodePrefix = array;
             }
-            catch (System.FormatException)
+            catch (System.Exception ex) when (ex is System.FormatException || ex is System.OverflowException)
             {
                 System.Windows.Forms.MessageBox.Show("Please provide numeric values. Method not called.", "Wrong parameter");
             }
@@ -521,7 +521,7 @@ namespace TestSpMikeCtrl
                 // postfix unchanged.
                 this._CurrentBarcodeKeyboardSettings.BarcodePostfix = array;
             }
-            catch (System.FormatException)
+            catch (System.Exception ex) when (ex is System.FormatException || ex is System.OverflowException)
             {
                 System.Windows.Forms.MessageBox.Show("Please provide numeric values. Method not called.", "Wrong parameter");
             }
