@@ -8,6 +8,9 @@ using PIA.SpMikeCtrl;
 
 namespace TestSpMikeCtrl
 {
+    /// <summary>
+    /// Represents the program <see cref="MainForm"/> class.
+    /// </summary>
     public partial class MainForm : Form
     {
         private const int WM_VSCROLL = 0x115;
