@@ -13,9 +13,6 @@ namespace TestSpMikeCtrl
     /// </summary>
     public partial class MainForm : Form
     {
-        private const int WM_VSCROLL = 0x115;
-        private const int SB_BOTTOM = 7;
-
         private SpeechMikeControl _SpMikeCtrl;
         private int _CurrentInstanceId;
         private CBarcodeKeyboardSettings _CurrentBarcodeKeyboardSettings;
@@ -520,7 +517,7 @@ namespace TestSpMikeCtrl
             _txtLog.Text += message;
             // Scroll the log to the bottom after each append: replacing Text moves the caret to
             // the start, so without this message the newest line would be out of view.
-            WinApi.SendMessage(_txtLog.Handle, WM_VSCROLL, (IntPtr)SB_BOTTOM, IntPtr.Zero);
+            WinApi.SendMessage(_txtLog.Handle, WinApi.WM_VSCROLL, (IntPtr)WinApi.SB_BOTTOM, IntPtr.Zero);
         }
 
         /// <summary>
