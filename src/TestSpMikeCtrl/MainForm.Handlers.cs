@@ -267,7 +267,7 @@ namespace TestSpMikeCtrl
             // Assigning a value outside the control's Minimum or Maximum throws
             // ArgumentOutOfRangeException, so the control range must cover what the device
             // reports.
-            this._numSwitchOffTime.Value = ((decimal)this._CurrentDeviceConfiguration.SwitchOffTime);
+            this._numSwitchOffTime.Value = this._CurrentDeviceConfiguration.SwitchOffTime;
         }
 
         private void _btnSetSwitchOffTime_Click(object sender, System.EventArgs e)
@@ -278,7 +278,7 @@ namespace TestSpMikeCtrl
 
         private void _btnGetPickAndDropTime_Click(object sender, System.EventArgs e)
         {
-            this._numPickAndDropTimeTime.Value = ((decimal)this._CurrentDeviceConfiguration.PickAndDropTime);
+            this._numPickAndDropTimeTime.Value = this._CurrentDeviceConfiguration.PickAndDropTime;
         }
 
         private void _btnSetPickAndDropTime_Click(object sender, System.EventArgs e)
@@ -288,7 +288,7 @@ namespace TestSpMikeCtrl
                 
         private void _btnGetSleepModeTime_Click(object sender, System.EventArgs e)
         {
-           this._numSleepModeTime.Value = ((decimal)this._CurrentDeviceConfiguration.SleepModeTime);
+            this._numSleepModeTime.Value = this._CurrentDeviceConfiguration.SleepModeTime;
         }
 
         private void _btnSetSleepModeTime_Click(object sender, System.EventArgs e)
@@ -546,12 +546,11 @@ namespace TestSpMikeCtrl
                 return;
             }
             
-            byte[] newArray;
             System.IO.FileStream fStream = new System.IO.FileStream(this._txtFirmwareFile.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             System.IO.BinaryReader br = new System.IO.BinaryReader(fStream);
             // The whole file is read in one call. Its length is cast to int, so only files below 2
             // GB fit.
-            newArray = br.ReadBytes((int)fStream.Length);
+            byte[] newArray = br.ReadBytes((int)fStream.Length);
             br.Close();
             fStream.Close();
             // The raw bytes are handed over unchanged. The version fields shown below come from
@@ -678,7 +677,7 @@ namespace TestSpMikeCtrl
        
         private void _btnGetOORDisconnTimeout_Click(object sender, System.EventArgs e)
         {
-            this._numOORDisconnTimeout.Value = ((decimal)this._CurrentDeviceConfiguration.OORDisconnectTimeout);
+            this._numOORDisconnTimeout.Value = this._CurrentDeviceConfiguration.OORDisconnectTimeout;
         }
 
         private void _btnSetOORDisconnTimeout_Click(object sender, System.EventArgs e)
