@@ -9,11 +9,12 @@ namespace PIA.SpMikeCtrl
 	/// <summary>Represents the barcode output mode</summary>
 	[Guid("2EE8A893-934E-4F7C-9592-824AF946148D")]
 	public enum spmBarcodeMode
-	{ /// <summary>Barcode output is streamed into the keyboard buffer.</summary>
-		/// <summary>
+	{
+		/// <summary>Barcode output is streamed into the keyboard buffer.</summary>
+		/// <remarks>
 		/// Declared without explicit values, so spmKeyboard is 0 and spmBarcodeEvent is 1.
 		/// Reordering these members changes the value sent to the control.
-		/// </summary>
+		/// </remarks>
 		spmKeyboard,
 		/// <summary>Barcode Output is given by spmEventBarcode event.</summary>
 		spmBarcodeEvent,
@@ -25,11 +26,12 @@ namespace PIA.SpMikeCtrl
 	/// </summary>
 	[Guid("2CBABBAE-9409-4DF7-B838-37770F344C05")]
 	public enum spmBatteryStatus
-	{ /// <summary>Bluetooth only: Battery charge is high</summary>
-		/// <summary>
+	{
+		/// <summary>Bluetooth only: Battery charge is high</summary>
+		/// <remarks>
 		/// Zero is the default value of this enum. An uninitialized field therefore reads as a high
 		/// charge rather than as unknown.
-		/// </summary>
+		/// </remarks>
 		spmBatteryStatusHigh = (0),
 		/// <summary>Bluetooth only: Battery charge is medium</summary>
 		spmBatteryStatusMedium = (1),
@@ -455,11 +457,12 @@ namespace PIA.SpMikeCtrl
 	/// </summary>
 	[Guid("3EF16B7D-DF41-4AE2-A46D-434DAE195597")]
 	public enum spmDockStatus
-	{ /// <summary>Device Undocked</summary>
-		/// <summary>
+	{
+		/// <summary>Device Undocked</summary>
+		/// <remarks>
 		/// Undocked is 0, so a default-initialized field reads as undocked before any event
 		/// arrives.
-		/// </summary>
+		/// </remarks>
 		spmDockStatusUndocked = (0),
 		/// <summary>Device Docked</summary>
 		spmDockStatusDocked = (1),
@@ -473,12 +476,13 @@ namespace PIA.SpMikeCtrl
 	/// </summary>
 	[Guid("DF4A7748-0E5D-42D8-AD74-3E3BD8BD644B")]
 	public enum spmError
-	{ 	/// <summary>OK</summary>
-		/// <summary>
+	{
+		/// <summary>OK</summary>
+		/// <remarks>
 		/// Only this member is zero or positive. The first six failure members repeat the standard
 		/// Windows E_ codes, so a COMException's HResult can be compared directly with these
 		/// members.
-		/// </summary>
+		/// </remarks>
 		spmOK = 0,
 		/// <summary>E_POINTER</summary>
 		spmPOINTER = unchecked((int)0x80004003),
@@ -653,10 +657,11 @@ namespace PIA.SpMikeCtrl
 	/// </summary>
 	[Guid("5FA84FD8-494F-4155-9801-56971F8CBC20")]
 	public enum spmMotionControlConfigurationType
-	{ /// <summary>Motion Control switched off</summary>
-		/// <summary>
+	{
+		/// <summary>Motion Control switched off</summary>
+		/// <remarks>
 		/// Off is 0, so a default value leaves motion control disabled.
-		/// </summary>
+		/// </remarks>
 		spmMotionControlOff = 0,
 		/// <summary>Reduce input level on laying down detector</summary>
 		spmMotionControlReduceInputLevel = 1,
@@ -678,11 +683,12 @@ namespace PIA.SpMikeCtrl
 	/// <summary>Represents the connect/disconnect status of the Remote Control</summary>
 	[Guid("60B2C58D-CC72-4868-9573-67C71A949B9F")]
 	public enum spmRemoteControlStatus
-	{ /// <summary>Remote Control disconnected</summary>
-		/// <summary>
+	{
+		/// <summary>Remote Control disconnected</summary>
+		/// <remarks>
 		/// Disconnected is 0, so a default-initialized status reads as disconnected until the
 		/// status changed event reports otherwise.
-		/// </summary>
+		/// </remarks>
 		spmRemoteControlStatusDisconnected = 0,
 		/// <summary>Remote Control connected</summary>
 		spmRemoteControlStatusConnected = 1,
