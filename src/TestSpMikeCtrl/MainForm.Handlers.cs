@@ -111,16 +111,14 @@ namespace TestSpMikeCtrl
 
         private void _btnSetLED_Click(object sender, System.EventArgs e)
         {
-            int index = (int)this._numLEDIndex.Value;
             // The color is cast from SelectedIndex, so the color combo must list the colors in the
             // enum's value order. The mode, by contrast, is taken from the item itself.
-            this._SpMikeCtrl.SetLED(this._CurrentInstanceId, index, ((PIA.SpMikeCtrl.spmLEDColor)this._cmbLEDColor.SelectedIndex), ((PIA.SpMikeCtrl.spmLEDState)this._cmbLEDMode.SelectedItem));
+            this._SpMikeCtrl.SetLED(this._CurrentInstanceId, (int)this._numLEDIndex.Value, ((PIA.SpMikeCtrl.spmLEDColor)this._cmbLEDColor.SelectedIndex), ((PIA.SpMikeCtrl.spmLEDState)this._cmbLEDMode.SelectedItem));
         }
 
         private void _btnDisplayState_Click(object sender, System.EventArgs e)
         {
-            PIA.SpMikeCtrl.spmDisplayState state = ((PIA.SpMikeCtrl.spmDisplayState)this._cmbLEDState.SelectedItem);
-            this._SpMikeCtrl.DisplayState(this._CurrentInstanceId, state);
+            this._SpMikeCtrl.DisplayState(this._CurrentInstanceId, ((PIA.SpMikeCtrl.spmDisplayState)this._cmbLEDState.SelectedItem));
         }
 
         private void _btnSetButtonEvent_Click(object sender, System.EventArgs e)
